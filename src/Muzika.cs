@@ -277,11 +277,10 @@ component9.OnDrag += new uScript_Mouse.uScriptEventHandler(Instance_OnDrag_40);
 }
 }
 
-// Find is given the literal name string here. The object is bound only if an active object with
-// exactly that name exists.
+// The next button is looked up by its bare name, "Next", like the exit button.
 if(null==Next1||false == m_RegisteredForEvents)
 {
-Next1 = GameObject.Find("null");
+Next1 = GameObject.Find("Next");
 }
 
 // This object uses handler set _43, following the same remove-then-add order.

@@ -38,12 +38,14 @@ public sealed class MenuTests : IDisposable
       Assert.False(MusicPlaying);
    }
 
-   [Fact]
-   public void ExitButtonLeftUnassignedIsFoundByName()
+   [Theory]
+   [InlineData("E1", "Exit_Tex")]
+   [InlineData("Next1", "Next")]
+   public void ButtonLeftUnassignedIsFoundByName(string field, string button)
    {
-      scene.Music.E1 = null;
+      typeof(Muzika).GetField(field).SetValue(scene.Music, null);
       scene.Start();
-      scene.Press("Exit_Tex");
+      scene.Press(button);
       Assert.False(MusicPlaying);
    }
 
