@@ -74,7 +74,7 @@ public partial class Muzika : uScriptLogic
             // This branch only records the current camera as the previous one. The target list
             // gets Main_CameraC whether or not it changed, and an unregistered script always
             // refreshes the record.
-            if (((GameObject)Main_CameraC_previous != (GameObject)Main_CameraC) || m_RegisteredForEvents == false)
+            if (Main_CameraC_previous != Main_CameraC || m_RegisteredForEvents == false)
             {
                Main_CameraC_previous = Main_CameraC;
             }
@@ -103,7 +103,7 @@ public partial class Muzika : uScriptLogic
          logic_uScriptAct_PlaySound_audioClip_17 = KnopkaK;
          {
             List<GameObject> ListVar0 = new List<GameObject>();
-            if (((GameObject)Main_CameraC_previous != (GameObject)Main_CameraC) || m_RegisteredForEvents == false)
+            if (Main_CameraC_previous != Main_CameraC || m_RegisteredForEvents == false)
             {
                Main_CameraC_previous = Main_CameraC;
             }
@@ -131,7 +131,7 @@ public partial class Muzika : uScriptLogic
          logic_uScriptAct_PlaySound_audioClip_17 = KnopkaK;
          {
             List<GameObject> ListVar0 = new List<GameObject>();
-            if (((GameObject)Main_CameraC_previous != (GameObject)Main_CameraC) || m_RegisteredForEvents == false)
+            if (Main_CameraC_previous != Main_CameraC || m_RegisteredForEvents == false)
             {
                Main_CameraC_previous = Main_CameraC;
             }
@@ -238,7 +238,7 @@ public partial class Muzika : uScriptLogic
          }
          {
             List<GameObject> ListVar0 = new List<GameObject>();
-            if (((GameObject)Main_CameraC_previous != (GameObject)Main_CameraC) || m_RegisteredForEvents == false)
+            if (Main_CameraC_previous != Main_CameraC || m_RegisteredForEvents == false)
             {
                Main_CameraC_previous = Main_CameraC;
             }
@@ -274,7 +274,7 @@ public partial class Muzika : uScriptLogic
          }
          {
             List<GameObject> ListVar0 = new List<GameObject>();
-            if (((GameObject)Main_CameraC_previous != (GameObject)Main_CameraC) || m_RegisteredForEvents == false)
+            if (Main_CameraC_previous != Main_CameraC || m_RegisteredForEvents == false)
             {
                Main_CameraC_previous = Main_CameraC;
             }
@@ -312,7 +312,7 @@ public partial class Muzika : uScriptLogic
          }
          {
             List<GameObject> ListVar0 = new List<GameObject>();
-            if (((GameObject)Main_CameraC_previous != (GameObject)Main_CameraC) || m_RegisteredForEvents == false)
+            if (Main_CameraC_previous != Main_CameraC || m_RegisteredForEvents == false)
             {
                Main_CameraC_previous = Main_CameraC;
             }
